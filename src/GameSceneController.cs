@@ -4,10 +4,6 @@ using System.Collections.Generic;
 
 public class GameSceneController : MonoBehaviour
 {
-	public GameSceneController()
-	{
-	}
-
 	private static GameSceneController instance;
 
 	public static GameSceneController Instance { get { return instance; } }
